@@ -3,7 +3,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Email;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support.Logging;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
-using DALRIVIK.Lead.HHLPSS.Service.Contract.Fault;
 using DALRIVIK.Lead.HHLPSS.Service.Proxy;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 

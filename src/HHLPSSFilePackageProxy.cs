@@ -1,7 +1,6 @@
 using DALRIVIK.Lead.HHLPSS.Service.Contract;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
-using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.ClinicalCase;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Support;
 using DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory;
 using System;

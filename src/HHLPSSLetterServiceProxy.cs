@@ -2,7 +2,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests;
-using DALRIVIK.Lead.HHLPSS.Service.Contract.Responses;
 using DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Proxy

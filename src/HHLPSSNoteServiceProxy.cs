@@ -5,7 +5,6 @@ using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Notes;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Support;
-using DALRIVIK.Lead.HHLPSS.Service.Contract.Responses;
 using DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory;
 
 namespace DALRIVIK.Lead.HHLPSS.Service.Proxy

@@ -1,7 +1,6 @@
 using DALRIVIK.Lead.HHLPSS.Service.Contract;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support.Logging;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Logging;
-using DALRIVIK.Lead.HHLPSS.Service.Contract.Responses;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using System;

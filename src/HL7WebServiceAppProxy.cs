@@ -1,4 +1,5 @@
 using DALRIVIK.Lead.HHLPSS.Service.Contract;
+using DALRIVIK.Lead.HHLPSS.Service.Contract.Common;
 using DALRIVIK.Lead.HHLPSS.Service.Contract.Dynamic;
 using DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory;
 

@@ -22,7 +22,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
         /// of its own beyond what the base proxy holds.
         /// </summary>
         public InvestigationProxy(DefaultBindings bindings)
-            : base(bindings:bindings)
+            : base(false, bindings)
         { }
 
         public ResponseList<InvestigationDTO> GetInvestigationListByAddressId(int addressId)

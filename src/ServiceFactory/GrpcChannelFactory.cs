@@ -23,7 +23,7 @@ public static class GrpcChannelFactory
 {
     #region Private Methods
     /// <summary>
-    /// Resolves the client certificate either from a PFX path or from the current user's personal
+    /// Resolves the client certificate either from a PFX path or from the configured certificate
     /// store, and throws rather than returning null when no single match exists.
     /// </summary>
     static X509Certificate2 LoadCertificate(CertificateLookup certInfo)
@@ -35,9 +35,9 @@ public static class GrpcChannelFactory
             //When running in production, ensure you handle failure so any failure is logged and exception throw so the API host fails to start
             return LoadCertificateFromPFX(certInfo);
 
-        //Attempt to load the cert from the current user's personal cert store
+        //Attempt to load the cert from the configured cert store
         //When running in production, ensure you handle failure so any failure is logged and exception throw so the API host fails to start
-        X509Store certStore = new(StoreName.My, StoreLocation.CurrentUser);
+        X509Store certStore = new(certInfo.StoreName, certInfo.StoreLocation);
         // The store is closed in the finally block whether the search succeeds, finds nothing or
         // throws on an unknown search method.
         try
@@ -67,8 +67,7 @@ public static class GrpcChannelFactory
             if (results.Count == 1)
                 return results[0];
 
-            // The message names StoreLocation and StoreName from settings, but the search above
-            // always uses CurrentUser\My.
+            // The message names the StoreLocation and StoreName from settings that were searched.
             throw new Exception($"Unable to locate the correct client certificate {certInfo.Identifier} at {certInfo.StoreLocation}\\{certInfo.StoreName} using the search method {certInfo.Search}. Restricted to only valid certs is {certInfo.OnlyValidCerts}.");
         }
         finally

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.ClinicalCase.Inspections
+{
+    /// <summary>
+    /// Carried between the proxies and the service as they are; the proxies read none of their members.
+    /// </summary>
+    [DataContract] public class ActivityDTO { }
+    [DataContract] public class InspectionBaseDTO { }
+    [DataContract] public class SampleDTO { }
+}

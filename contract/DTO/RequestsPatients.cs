@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace DALRIVIK.Lead.HHLPSS.Service.Contract.Requests.Patients
+{
+    /// <summary>
+    /// Carried between the proxies and the service as they are; the proxies read none of their members.
+    /// </summary>
+    [DataContract] public class GetPredictiveListRequest { }
+    [DataContract] public class HoldPatientRequest { }
+    [DataContract] public class PrimaryGuardianUpdateRequest { }
+}
