@@ -40,7 +40,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
                 string question = "abc";
                 // The generator is disposed once this call returns, since it is only needed to
                 // produce the answer.
-                user = CreateUser(svc, adminUserName, userName, password, email, question, answer, false, null, out status);
+                user = CreateUser(svc, adminUserName, userName, password, email, question, answer, isApproved, null, out status);
             }
             return user;
         }
