@@ -27,7 +27,6 @@ public class GrpcTests(StandInFixture fixture) : StandInTests(fixture)
         var services = new ServiceCollection();
         services.AddSingleton(Options.Create(cfg));
         services.AddGrpcChannel().AddGrpcServices(ServiceConsumedBy.Web, false, cfg);
-        services.AddOptions();
         services.AddLogging(logging => logging.Services.AddSingleton<ILoggerProvider, HHLPSSRemoteLoggerProvider>());
         return services.BuildServiceProvider();
     }

@@ -154,11 +154,9 @@ public class ServiceProxyTests(StandInFixture fixture) : StandInTests(fixture)
         using var proxy = new ELRProcessingServiceProxy(Bindings);
         Assert.True(proxy.GetHeldPatientDataTable(new DataTableRequest()).IsSuccess);
         Assert.True(proxy.UpdateELRRequiredFields(SimpleRequest.ToSimpleRequest<IList<int>>([1, 2])).IsSuccess);
-        Assert.Equal([1, 2], (IEnumerable<int>)ContractStandInValue());
+        Received("IELRProcessingService.UpdateELRRequiredFields", new[] { 1, 2 });
         Assert.Null(proxy.SaveHL7Provider(new SaveProviderRequest()).CheckErrorAndThrow());
     }
-
-    object ContractStandInValue() => StandIn.ContractStandIn.Unwrap(Fixture.LastCall.Args[0]);
 
     [Fact]
     public void ELRProgressServiceProxy()
