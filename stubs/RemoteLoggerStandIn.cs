@@ -19,11 +19,7 @@ namespace StandIn
 
         public Response LogMessage(LogRequestMessage req) => Receive(nameof(LogMessage), req.Severity, req.SourceName, req.Message);
 
-        Response Receive(string operation, params object[] entry)
-        {
-            var response = new Response();
-            response.PerformSuccess();
-            return (Response)_host.Receive("gRPC " + nameof(IRemoteLoggerService), operation, entry, () => response);
-        }
+        Response Receive(string operation, params object[] entry) =>
+            (Response)_host.Receive("gRPC " + nameof(IRemoteLoggerService), operation, entry, () => ContractStandIn.Answer(typeof(Response), entry));
     }
 }

@@ -91,9 +91,16 @@ namespace StandIn
         }
 
         /// <summary>
-        /// Makes the stand-in answer one operation ("IContract.Operation") with the given function.
+        /// Makes the stand-in answer one operation ("IContract.Operation") with the given function;
+        /// null gives the operation its built answer back.
         /// </summary>
-        public void Answer(string operation, Func<object[], object> answer) => _answers[operation] = answer;
+        public void Answer(string operation, Func<object[], object> answer)
+        {
+            if (answer == null)
+                _answers.TryRemove(operation, out _);
+            else
+                _answers[operation] = answer;
+        }
 
         /// <summary>
         /// Records and prints one call, then answers it.

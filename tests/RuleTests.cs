@@ -39,7 +39,7 @@ public class RuleTests(StandInFixture fixture) : StandInTests(fixture)
         }
         finally
         {
-            Fixture.Host.Answer("IVocabularyService.GetVocabularyByGroupName", args => StandIn.ContractStandIn.Answer(typeof(ResponseList<IdDescriptionDTO>), args));
+            Fixture.Host.Answer("IVocabularyService.GetVocabularyByGroupName", null);
         }
     }
 
