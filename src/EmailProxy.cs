@@ -13,10 +13,9 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
     {
 
         /// <summary>
-        /// Static, so all EmailProxy instances share it and each constructor replaces it for the
-        /// others.
+        /// The logger this instance writes its failures to.
         /// </summary>
-        private static IRemoteLoggerService LoggerProxy;
+        private IRemoteLoggerService LoggerProxy;
 
         public EmailProxy(IRemoteLoggerService logger,DefaultBindings bindings) : base(false, bindings)
         {
@@ -30,9 +29,8 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
 
             try
             {
-                // The remote result is discarded. Success is set only when no exception escapes.
-                PerformAction(svc => svc.SendEmail(req));
-                rtnResponse.PerformSuccess();
+                // The caller receives the remote result, failed or not.
+                rtnResponse = PerformAction(svc => svc.SendEmail(req));
             }
             catch (Exception e)
             {

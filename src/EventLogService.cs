@@ -55,8 +55,8 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
                         System.Diagnostics.EventLog.CreateEventSource(source, log);
                     }
 
-                    // A new EventLog instance is returned on every call, and callers here never
-                    // dispose it.
+                    // A new EventLog instance is returned on every call, and callers here dispose
+                    // it.
                     return new System.Diagnostics.EventLog(log)
                     {
                         Source = source
@@ -81,7 +81,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
             {
                 // Without forceLog, this respects IsUseEvtLog, so nothing is written while event
                 // logging is switched off.
-                var log = GetEventSource(EvtSourceName, EvtLogName);
+                using var log = GetEventSource(EvtSourceName, EvtLogName);
                 if (log == null)
                 {
                     return;
@@ -105,7 +105,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
 
             try
             {
-                var log = GetEventSource(EvtSourceName, EvtLogName);
+                using var log = GetEventSource(EvtSourceName, EvtLogName);
                 if (log == null)
                 {
                     return;
@@ -128,7 +128,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
             {
                 // forceLog is true, so an unhandled exception is logged even when IsUseEvtLog is
                 // false.
-                System.Diagnostics.EventLog log = GetEventSource(EvtSourceName, EvtLogName, true);
+                using System.Diagnostics.EventLog log = GetEventSource(EvtSourceName, EvtLogName, true);
                 if (log == null)
                 {
                     return;
@@ -177,7 +177,8 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
         {
             // If the switch is off, the source is null and WriteLog returns without writing
             // anything.
-            WriteLog(EventLogService.GetEventSource(EvtSourceName, EvtLogName), $"{ex}", severity, id, category);
+            using var log = EventLogService.GetEventSource(EvtSourceName, EvtLogName);
+            WriteLog(log, $"{ex}", severity, id, category);
         }
 
         public static System.Diagnostics.EventLogEntryType Convert(Severity severity)

@@ -174,6 +174,17 @@ public class ServiceProxyTests(StandInFixture fixture) : StandInTests(fixture)
         using var proxy = new EmailProxy(logger, Bindings);
         Assert.True(proxy.SendEmail(new EmailRequest()).IsSuccess);
         Received("IEmailService.SendEmail", typeof(EmailRequest));
+
+        // A send that the service answers as failed comes back failed.
+        Fixture.Host.Answer("IEmailService.SendEmail", _ => Response.CreateFailure("not sent"));
+        try
+        {
+            Assert.Equal("not sent", proxy.SendEmail(new EmailRequest()).ErrorMessage);
+        }
+        finally
+        {
+            Fixture.Host.Answer("IEmailService.SendEmail", null);
+        }
     }
 
     [Fact]

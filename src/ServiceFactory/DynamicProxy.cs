@@ -87,9 +87,11 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
 
         private void OpenConnection()
         {
-            ServiceProxy = GetServiceInstance(ServiceEndPoint);
+            // ServiceProxy is set only once the channel is open, so a failed open leaves none.
+            T proxy = GetServiceInstance(ServiceEndPoint);
 
-            ((IChannel)ServiceProxy).Open();
+            ((IChannel)proxy).Open();
+            ServiceProxy = proxy;
         }
 
         private T GetServiceInstance(string address)
@@ -146,7 +148,10 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
                 return;
             IsDisposed = true;
 
-            if (isDisposeCall && ServiceProxy != null && ((IChannel)ServiceProxy).State != CommunicationState.Closed)
+            // A faulted channel cannot be closed, so it is aborted.
+            if (isDisposeCall && ServiceProxy != null && ((IChannel)ServiceProxy).State == CommunicationState.Faulted)
+                ((IChannel)ServiceProxy).Abort();
+            else if (isDisposeCall && ServiceProxy != null && ((IChannel)ServiceProxy).State != CommunicationState.Closed)
                 ((IChannel)ServiceProxy).Close();
         }
 
@@ -176,9 +181,11 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
                 if (wasInnit)
                 {
                     ServiceProxy = null;
-                    // Close on a faulted channel can throw, and that exception would replace the
-                    // one raised above.
-                    if (proxy.State != CommunicationState.Closed)
+                    // A faulted channel is aborted, since Close on it would throw and replace the
+                    // exception raised above.
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else if (proxy.State != CommunicationState.Closed)
                         proxy.Close();
                 }
             }
@@ -205,7 +212,9 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
                 if (wasInnit)
                 {
                     ServiceProxy = null;
-                    if (proxy.State != CommunicationState.Closed)
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else if (proxy.State != CommunicationState.Closed)
                         proxy.Close();
                 }
             }
