@@ -16,7 +16,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
         {
         }
 
-        #region T04_HHLPSS WebService App Methods
+        #region HHLPSS WebService App Methods
         /// <summary>
         /// Implementation of IHL7WebServiceApp.BatchTestUpload
         /// </summary>
