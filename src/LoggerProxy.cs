@@ -18,8 +18,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
             => PerformAction(svc => {
                 try
                 {
-                    var o = svc.Log(req);
-                    return o;
+                    return svc.Log(req);
                 }
                 catch (Exception rse)
                 {
@@ -34,8 +33,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
             => PerformAction(svc => {
                 try
                 {
-                    var o = svc.LogMessage(req);
-                    return o;
+                    return svc.LogMessage(req);
                 }
                 catch (Exception rse)
                 {
@@ -43,7 +41,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
                     // SerializableExceptionDTO with a null second field before being written
                     // locally.
                     EventLogService.CriticalWriteFailedLog(RemoteServiceException.Process(rse),
-                        new SerializableExceptionDTO(req.Message, (string?)null, false));
+                        new SerializableExceptionDTO(req.Message, null, false));
                     
                     return Response.CreateFailure(rse.Message);
                 }

@@ -200,8 +200,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
 
             try
             {
-                TResult result = method.Invoke(ServiceProxy);
-                return result;
+                return method.Invoke(ServiceProxy);
             }
             catch (Exception e)
             {
