@@ -4,6 +4,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
     using System.Runtime;
 
     using DALRIVIK.Lead.HHLPSS.Service.Contract.DTO.Support.Logging;
+    using DALRIVIK.Lead.HHLPSS.Service.Contract.Enums;
 
     /// <summary>
     /// Writes to the Windows event log only. On any other OS every member returns without doing
@@ -89,7 +90,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
                 // Event id 9900 and category 99 mark a failed hand-off to the log service. The two
                 // CriticalWriteFailedLog overloads differ only in the type of the original
                 // exception.
-                log.WriteEntry($"Failed to send message to log service{Environment.NewLine}{ex}{Environment.NewLine}Original Message{originalException}", System.Diagnostics.EventLogEntryType.Error, 9900, 99);
+                log.WriteEntry($"Failed to send message to log service{Environment.NewLine}{ex}{Environment.NewLine}Original Message{originalException}", System.Diagnostics.EventLogEntryType.Error, (int)HHLPSSEventIds.LogServiceFailure, 99);
             }
             catch
             {
@@ -110,7 +111,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
                 {
                     return;
                 }
-                log.WriteEntry($"Failed to send message to log service{Environment.NewLine}{ex}{Environment.NewLine}Original Message{originalException}", System.Diagnostics.EventLogEntryType.Error, 9900, 99);
+                log.WriteEntry($"Failed to send message to log service{Environment.NewLine}{ex}{Environment.NewLine}Original Message{originalException}", System.Diagnostics.EventLogEntryType.Error, (int)HHLPSSEventIds.LogServiceFailure, 99);
             }
             catch
             {
@@ -136,7 +137,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy
 
                 // Id 9999 sets this apart from the 9900 log-service failures. The command line is
                 // included to identify which process is terminating.
-                log.WriteEntry($"Unhandled exception. Terminating application {Environment.CommandLine}{Environment.NewLine}{ex}", System.Diagnostics.EventLogEntryType.Error, 9999, 99);
+                log.WriteEntry($"Unhandled exception. Terminating application {Environment.CommandLine}{Environment.NewLine}{ex}", System.Diagnostics.EventLogEntryType.Error, (int)HHLPSSEventIds.UnhandledException, 99);
             }
             catch
             {
