@@ -65,11 +65,11 @@ public sealed class VocabularyClient : ServiceFactory.DynamicProxy<IVocabularySe
     public IList<IdDescriptionDTO> GetRace()
     {
         // The list must be mutable here, because RemoveAt is called on it directly.
-        var o = GetVocabularyByGroupName(SimpleRequest.ToSimpleRequest("PersonRace")).CheckErrorAndThrow();
+        var races = GetVocabularyByGroupName(SimpleRequest.ToSimpleRequest("PersonRace")).CheckErrorAndThrow();
         // Throws if the service returns an empty race list, because index 0 does not exist; the
         // error is not caught here.
-        o.RemoveAt(0);
-        return o;
+        races.RemoveAt(0);
+        return races;
     }
     public IList<IdDescriptionDTO> GetDetection() => GetVocabularyByGroupName(SimpleRequest.ToSimpleRequest("BloodObservationInterpretationType")).CheckErrorAndThrow();
     public IList<IdDescriptionDTO> GetNoResult() => GetVocabularyByGroupName(SimpleRequest.ToSimpleRequest("OtherBloodResultType")).CheckErrorAndThrow();

@@ -92,11 +92,11 @@ public static class GrpcChannelFactory
     {
         // The console colour is saved and restored so this green startup line does not change the
         // colour of later output.
-        var cl = Console.ForegroundColor;
+        var previousColor = Console.ForegroundColor;
         Console.ForegroundColor = ConsoleColor.Green;
         Console.WriteLine($"Connecting to API at {cfg.UrlApi ?? "<NULL>"} with security setting {cfg.ApiSecurity}");
         Console.WriteLine();
-        Console.ForegroundColor = cl;
+        Console.ForegroundColor = previousColor;
 
         // The check looks for "https:" anywhere in the string, case-insensitively, not only as the
         // scheme prefix. A null UrlApi throws here after it has been printed as "<NULL>".
