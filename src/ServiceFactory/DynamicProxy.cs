@@ -148,11 +148,20 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
                 return;
             IsDisposed = true;
 
-            // A faulted channel cannot be closed, so it is aborted.
-            if (isDisposeCall && ServiceProxy != null && ((IChannel)ServiceProxy).State == CommunicationState.Faulted)
-                ((IChannel)ServiceProxy).Abort();
-            else if (isDisposeCall && ServiceProxy != null && ((IChannel)ServiceProxy).State != CommunicationState.Closed)
-                ((IChannel)ServiceProxy).Close();
+            if (isDisposeCall && ServiceProxy != null)
+                CloseChannel((IChannel)ServiceProxy);
+        }
+
+        /// <summary>
+        /// Closes a channel that is not closed yet. A faulted channel is aborted instead, since
+        /// Close on it would throw and replace any exception already on its way to the caller.
+        /// </summary>
+        private static void CloseChannel(IChannel channel)
+        {
+            if (channel.State == CommunicationState.Faulted)
+                channel.Abort();
+            else if (channel.State != CommunicationState.Closed)
+                channel.Close();
         }
 
         protected void PerformAction(Action<T> method)
@@ -181,12 +190,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
                 if (wasInnit)
                 {
                     ServiceProxy = null;
-                    // A faulted channel is aborted, since Close on it would throw and replace the
-                    // exception raised above.
-                    if (proxy.State == CommunicationState.Faulted)
-                        proxy.Abort();
-                    else if (proxy.State != CommunicationState.Closed)
-                        proxy.Close();
+                    CloseChannel(proxy);
                 }
             }
         }
@@ -211,10 +215,7 @@ namespace DALRIVIK.Lead.HHLPSS.Service.Proxy.ServiceFactory
                 if (wasInnit)
                 {
                     ServiceProxy = null;
-                    if (proxy.State == CommunicationState.Faulted)
-                        proxy.Abort();
-                    else if (proxy.State != CommunicationState.Closed)
-                        proxy.Close();
+                    CloseChannel(proxy);
                 }
             }
         }
